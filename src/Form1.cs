@@ -9,6 +9,36 @@ namespace AAIConfig
 {
 	public partial class Form1 : Form
 	{
+		private string ConfigPath;
+		private Collection TACT_BASIC = new Collection();
+		private Collection TACT_KITE = new Collection();
+		private Collection TACT_PUSH = new Collection();
+		private Collection TACT_DEBUFF = new Collection();
+		private Collection TACT_RESCUE = new Collection();
+		private Collection TACT_SKILL = new Collection();
+		private Collection TACT_CAST = new Collection();
+		private Collection TACT_SIZE = new Collection();
+		private Collection TACT_FFA = new Collection();
+		private Collection TACT_BASIC2 = new Collection();
+		private Collection TACT_KITE2 = new Collection();
+		private Collection TACT_PUSH2 = new Collection();
+		private Collection TACT_DEBUFF2 = new Collection();
+		private Collection TACT_RESCUE2 = new Collection();
+		private Collection TACT_SKILL2 = new Collection();
+		private Collection TACT_CAST2 = new Collection();
+		private Collection TACT_SIZE2 = new Collection();
+		private Collection TACT_FFA2 = new Collection();
+		private Collection DEBUFF_SKILL = new Collection();
+		private Collection DEBUFF_SKILL2 = new Collection();
+		private Collection H_input = new Collection();
+		private Collection M_input = new Collection();
+		private Collection H_TactID = new Collection();
+		private Collection H_Tactics = new Collection();
+		private Collection M_TactID = new Collection();
+		private Collection M_Tactics = new Collection();
+		private Collection M_PVPTactID = new Collection();
+		private Collection M_PVPTactics = new Collection();
+
 		#region Other Events
 
 		/// <summary>
