@@ -1,0 +1,4 @@
+-- Stand-in for the AI's M_Tactics.lua: mercenary tactics, MyTact[id]={nine fields} --Name
+MyTact={}
+MyTact[0]={TACT_ATTACK_M,AutoSkillLimit,KITE_NEVER,CAST_REACT,PUSH_NEVER,DEBUFF_NEVER,SIZE_UNDEFINED,RESCUE_ALL,NOT_FFA} --Default
+MyTact[1063]={TACT_REACT_M,SKILL_NEVER,KITE_NEVER,CAST_PASSIVE,PUSH_NEVER,DEBUFF_NEVER,SIZE_SMALL,RESCUE_NEVER,NOT_FFA} --Lunatic
