@@ -1,7 +1,7 @@
 -- Stand-in for the AI's Defaults.lua: every setting AAIConfig reads, with a default value.
 AggroHP = 0 -- % of own HP below which it won't aggro
 AggroSP = 0 -- % of own SP below which it won't aggro
-AggroDist = 10 -- cells
+AggroDist	= 10 -- cells
 UseAutoSkill_MinSP = 0
 AutoSkillDelay = 2000 -- ms
 AutoSkillLimit = 50
