@@ -1029,9 +1029,9 @@ namespace AAIConfig
                     if (Conversions.ToInteger(NewLateBinding.LateIndexGet(this.H_Tactics[mobName], new object[] { 1 }, null)) > 0)
                     {
                         this.H_TactSkill.SelectedIndex = Conversions.ToInteger(TACT_SKILL["Custom"]);
+                        this.H_Skillcount.Maximum = 100.0m;
                         this.H_Skillcount.Value = Conversions.ToDecimal(NewLateBinding.LateIndexGet(this.H_Tactics[mobName], new object[] { 1 }, null));
                         this.H_Skillcount.Enabled = true;
-                        this.H_Skillcount.Maximum = 100.0m;
                     }
                     else
                     {
