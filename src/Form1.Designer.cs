@@ -225,7 +225,6 @@ namespace AAIConfig
             this.Button1 = new Button();
             this.Button2 = new Button();
             this.SuspendLayout();
-            this.tabControl1.Location = new System.Drawing.Point(0, 0);
             this.tabControl1.Size = new System.Drawing.Size(980, 440);
             this.tabPageH.Text = "Homunculus settings";
             this.tableH.ColumnCount = 6;

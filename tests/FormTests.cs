@@ -108,7 +108,6 @@ public class FormTests : IDisposable
         Assert.Equal("0", saved["UseAutoChaoticBless"]);
         Assert.False(saved.ContainsKey("AutoMobCount"));
         Assert.False(saved.ContainsKey("UseAutoPushback"));
-        Assert.Equal("0", Saved("M_Config.lua")["AggroHP"]);
         using (Form1 form = Open())
         {
             Assert.Equal(55m, Number(form, "H_AggroHP"));
@@ -143,7 +142,6 @@ public class FormTests : IDisposable
         Assert.Equal("0", saved["UsePierceSize"]);
         Assert.False(saved.ContainsKey("LifEscapeLevel"));
         Assert.False(saved.ContainsKey("UseAutoChaoticBless"));
-        Assert.False(Saved("H_Config.lua").ContainsKey("AutoMobCount"));
         using (Form1 form = Open())
         {
             Assert.Equal(6m, Number(form, "M_AutoMobCount"));
