@@ -1196,7 +1196,7 @@ namespace AAIConfig
         }
         private void Button7_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectNotEqual(M_PVPTactList.SelectedItem, "New Entry", false))
+            if (M_PVPTactList.SelectedItem != null && Operators.ConditionalCompareObjectNotEqual(M_PVPTactList.SelectedItem, "New Entry", false))
             {
                 this.M_PVPTactics.Remove(Conversions.ToString(M_PVPTactList.SelectedItem));
                 this.M_PVPTactList.Items.Remove(this.M_PVPTactList.SelectedItem);

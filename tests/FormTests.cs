@@ -205,6 +205,9 @@ public class FormTests : IDisposable
         using (Form1 form = Open())
         {
             ListBox list = Find<ListBox>(form, "M_PVPTactList");
+            // Delete while nothing is picked, as at start, removes nothing.
+            Click(form, "Button7");
+            Assert.Equal(new object[] { "New Entry", "0", "Rival" }, Items(form, "M_PVPTactList"));
             list.SelectedItem = "Rival";
             Assert.Equal("TACT_SNIPE_L", Combo(form, "M_PVP_TactBasic"));
             Assert.Equal("Custom", Combo(form, "M_PVP_TactSkill"));
