@@ -62,7 +62,7 @@ namespace AAIConfig
             FileSystem.PrintLine(FileNumber, "StickyStandby", "=", M_StickyStandby.Checked ? 1 : 0);
             FileSystem.PrintLine(FileNumber, "StandbyFriending", "=", M_StandbyFriending.Checked ? 1 : 0);
             FileSystem.PrintLine(FileNumber, "MirAIFriending", "=", M_MirAIFriending.Checked ? 1 : 0);
-            // Inverted on purpose: the box is "do not use", so checked writes 0 and unchecked
+            // Inverted on purpose, as on load: the box means "use rest", so checked writes 0 and unchecked
             // writes 1, unlike every other flag here.
             FileSystem.PrintLine(FileNumber, "DoNotUseRest", "=", M_DoNotUseRest.Checked ? 0 : 1);
             FileSystem.PrintLine(FileNumber, "UseAutoPushback", "=", M_UseAutoPushback.Checked ? 1 : 0);
