@@ -1213,64 +1213,53 @@ namespace AAIConfig
             {
                 this.M_PVPTactList.Items.Add(this.M_PVPMobName.Text);
             }
-            string text = Conversions.ToString(TACT_BASIC2[this.M_PVP_TactBasic.SelectedIndex + 1]);
-            string text2 = "AutoSkillLimit";
+            string basic = Conversions.ToString(TACT_BASIC2[this.M_PVP_TactBasic.SelectedIndex + 1]);
+            string skill;
             if (Operators.ConditionalCompareObjectEqual(TACT_SKILL2[this.M_PVP_TactSkill.SelectedIndex + 1], "Custom", false))
             {
-                text2 = Conversions.ToString(this.M_PVPskillcount.Value);
+                skill = Conversions.ToString(this.M_PVPskillcount.Value);
             }
             else
             {
-                text2 = Conversions.ToString(TACT_SKILL2[this.M_PVP_TactSkill.SelectedIndex + 1]);
+                skill = Conversions.ToString(TACT_SKILL2[this.M_PVP_TactSkill.SelectedIndex + 1]);
             }
-            string text3 = Conversions.ToString(TACT_KITE2[this.M_PVP_TactKite.SelectedIndex + 1]);
-            string text4 = "CAST_REACT";
-            if (this.M_PVPCastPassive.Checked == true)
+            string kite = Conversions.ToString(TACT_KITE2[this.M_PVP_TactKite.SelectedIndex + 1]);
+            string cast = "CAST_REACT";
+            if (this.M_PVPCastPassive.Checked)
             {
-                text4 = "CAST_PASSIVE";
+                cast = "CAST_PASSIVE";
             }
-            string text5 = Conversions.ToString(TACT_PUSH2[this.M_PVP_TactPush.SelectedIndex + 1]);
-            string text6;
+            string push = Conversions.ToString(TACT_PUSH2[this.M_PVP_TactPush.SelectedIndex + 1]);
+            string debuff;
             if (M_PVPTactDebuff.SelectedIndex == 0)
             {
-                text6 = "DEBUFF_NEVER";
+                debuff = "DEBUFF_NEVER";
             }
             else
             {
-                text6 = Conversions.ToString(DEBUFF_SKILL2[this.M_PVPDebuff_Type.SelectedIndex + 1]);
+                debuff = Conversions.ToString(DEBUFF_SKILL2[this.M_PVPDebuff_Type.SelectedIndex + 1]);
             }
-            string text7 = "SIZE_UNDEFINED";
-            if (this.M_PVPSizeSmall.Checked == true)
+            string size = "SIZE_UNDEFINED";
+            if (this.M_PVPSizeSmall.Checked)
             {
-                text7 = "SIZE_SMALL";
+                size = "SIZE_SMALL";
             }
             else
             {
-                if (this.M_PVPSizeMed.Checked == true)
+                if (this.M_PVPSizeMed.Checked)
                 {
-                    text7 = "SIZE_MEDIUM";
+                    size = "SIZE_MEDIUM";
                 }
                 else
                 {
-                    if (this.M_PVPSizeLarge.Checked == true)
+                    if (this.M_PVPSizeLarge.Checked)
                     {
-                        text7 = "SIZE_LARGE";
+                        size = "SIZE_LARGE";
                     }
                 }
             }
-            string text8 = Conversions.ToString(TACT_RESCUE2[this.M_PVP_TactRescue.SelectedIndex + 1]);
-            string[] array = new string[]
-            {
-            text,
-            text2,
-            text3,
-            text4,
-            text5,
-            text6,
-            text7,
-            text8
-            };
-            this.M_PVPTactics.Add(array, this.M_PVPMobName.Text, null, null);
+            string rescue = Conversions.ToString(TACT_RESCUE2[this.M_PVP_TactRescue.SelectedIndex + 1]);
+            this.M_PVPTactics.Add(new string[] { basic, skill, kite, cast, push, debuff, size, rescue }, this.M_PVPMobName.Text);
             this.M_PVPMobName.Enabled = false;
         }
         private void M_TactSkill_SelectedIndexChanged(object sender, EventArgs e)
