@@ -1264,7 +1264,7 @@ namespace AAIConfig
         }
         private void M_TactSkill_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.M_TactSkill.SelectedIndex == 3)
+            if (this.M_TactSkill.SelectedIndex == Conversions.ToInteger(TACT_SKILL["Custom"]))
             {
                 this.M_skillcount.Enabled = true;
                 return;
@@ -1273,7 +1273,7 @@ namespace AAIConfig
         }
         private void H_TactSkill_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.H_TactSkill.SelectedIndex == 3 | this.H_TactSkill.SelectedIndex == 4)
+            if (this.H_TactSkill.SelectedIndex == Conversions.ToInteger(TACT_SKILL["Custom"]) | this.H_TactSkill.SelectedIndex == Conversions.ToInteger(TACT_SKILL["Oneshot"]))
             {
                 this.H_Skillcount.Enabled = true;
                 return;
