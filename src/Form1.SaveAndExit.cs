@@ -137,13 +137,13 @@ namespace AAIConfig
                     // The entry named "Default" is always written under index 0 and never looked
                     // up in M_TactID, so it needs no ID mapping; every other key must be in
                     // M_TactID or the lookup gives nothing usable for the integer conversion.
-                    int value = Conversions.ToInteger(Operators.ConditionalCompareObjectEqual(Key, "Default", false) ? (object)0 : M_TactID[Key]);
+                    int id = Conversions.ToInteger(Operators.ConditionalCompareObjectEqual(Key, "Default", false) ? 0 : M_TactID[Key]);
                     string[] tact = (string[])M_Tactics[Key];
                     // Writes one Lua line per entry with nine comma-joined fields and the key
                     // after "--" as a Lua comment, e.g. ID 5 gives "MyTact[5]={a,b,c,d,e,f,g,h,i}
                     // --Name". Each tactic array must hold at least nine strings, and each string
                     // is pasted in as raw Lua text.
-                    FileSystem.PrintLine(FileNumber, Operators.ConcatenateObject("MyTact[" + Conversions.ToString(value) + "]={" + tact[0] + "," + tact[1] + "," + tact[2] + "," + tact[3] + "," + tact[4] + "," + tact[5] + "," + tact[6] + "," + tact[7] + "," + tact[8] + "} --", Key));
+                    FileSystem.PrintLine(FileNumber, Operators.ConcatenateObject("MyTact[" + Conversions.ToString(id) + "]={" + tact[0] + "," + tact[1] + "," + tact[2] + "," + tact[3] + "," + tact[4] + "," + tact[5] + "," + tact[6] + "," + tact[7] + "," + tact[8] + "} --", Key));
                 }
             }
             FileSystem.FileClose(FileNumber);
@@ -158,11 +158,11 @@ namespace AAIConfig
                 {
                     // Same rule as the M tactics: "Default" maps to 0 and other keys come from
                     // H_TactID.
-                    int value = Conversions.ToInteger(Operators.ConditionalCompareObjectEqual(Key, "Default", false) ? (object)0 : H_TactID[Key]);
+                    int id = Conversions.ToInteger(Operators.ConditionalCompareObjectEqual(Key, "Default", false) ? 0 : H_TactID[Key]);
                     string[] tact = (string[])H_Tactics[Key];
                     // Same nine-field layout as M_Tactics.lua, followed by the key as a Lua
                     // comment.
-                    FileSystem.PrintLine(FileNumber, Operators.ConcatenateObject("MyTact[" + Conversions.ToString(value) + "]={" + tact[0] + "," + tact[1] + "," + tact[2] + "," + tact[3] + "," + tact[4] + "," + tact[5] + "," + tact[6] + "," + tact[7] + "," + tact[8] + "} --", Key));
+                    FileSystem.PrintLine(FileNumber, Operators.ConcatenateObject("MyTact[" + Conversions.ToString(id) + "]={" + tact[0] + "," + tact[1] + "," + tact[2] + "," + tact[3] + "," + tact[4] + "," + tact[5] + "," + tact[6] + "," + tact[7] + "," + tact[8] + "} --", Key));
                 }
             }
             FileSystem.FileClose(FileNumber);
